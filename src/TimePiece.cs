@@ -7,8 +7,6 @@ public class TimePiece : MonoBehaviour {
     /// </summary>
     private Type type;
 
-	public TimePiece() {}
-
     public void setType (Type type) {
         this.type = type;
     }
